@@ -32,17 +32,17 @@ public class UIButtonScene : MonoBehaviour
     void OnGUI()
     {
           
-        GUIStyle lableSytle = new GUIStyle();
-        lableSytle.normal.textColor = Color.white;
-        lableSytle.alignment = TextAnchor.UpperLeft;
+        GUIStyle labelStyle = new GUIStyle();
+        labelStyle.normal.textColor = Color.white;
+        labelStyle.alignment = TextAnchor.UpperLeft;
 
         // Stays null until a load starts, so the overlay only appears after LoadScene.
         if (operation != null)
         {
             // N0 rounds to a whole number: progress 0.456 shows "46%".
-            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 ), (float)Screen.width, 50f), string.Format("{0:N0}%", operation.progress * 100f), lableSytle);
-            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 -50), (float)Screen.width, 50f), "LOADING", lableSytle);
-            GUI.Label(new Rect((float)(Screen.width / 2 - 50), (float)(Screen.height / 2 - 100), (float)Screen.width, 50f), "WAIT", lableSytle);
+            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 ), (float)Screen.width, 50f), string.Format("{0:N0}%", operation.progress * 100f), labelStyle);
+            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 -50), (float)Screen.width, 50f), "LOADING", labelStyle);
+            GUI.Label(new Rect((float)(Screen.width / 2 - 50), (float)(Screen.height / 2 - 100), (float)Screen.width, 50f), "WAIT", labelStyle);
         }
     }
 }
