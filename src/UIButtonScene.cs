@@ -40,9 +40,9 @@ public class UIButtonScene : MonoBehaviour
         if (operation != null)
         {
             // N0 rounds to a whole number: progress 0.456 shows "46%".
-            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 ), (float)Screen.width, 50f), string.Format("{0:N0}%", operation.progress * 100f), labelStyle);
-            GUI.Label(new Rect((float)(Screen.width / 2 -50), (float)(Screen.height / 2 -50), (float)Screen.width, 50f), "LOADING", labelStyle);
-            GUI.Label(new Rect((float)(Screen.width / 2 - 50), (float)(Screen.height / 2 - 100), (float)Screen.width, 50f), "WAIT", labelStyle);
+            GUI.Label(new Rect(Screen.width / 2 -50, Screen.height / 2, Screen.width, 50f), string.Format("{0:N0}%", operation.progress * 100f), labelStyle);
+            GUI.Label(new Rect(Screen.width / 2 -50, Screen.height / 2 -50, Screen.width, 50f), "LOADING", labelStyle);
+            GUI.Label(new Rect(Screen.width / 2 - 50, Screen.height / 2 - 100, Screen.width, 50f), "WAIT", labelStyle);
         }
     }
 }
